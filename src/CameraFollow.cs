@@ -24,11 +24,11 @@ public class CameraFollow : MonoBehaviour {
         }
     }
     void Update() {
-        if(GameManager.intance.isGameOver) {
+        if(GameManager.instance.isGameOver) {
             return;
         }
 
-        if(GameManager.intance.isGameplay && GameManager.intance.isStartedByFirstTap && shouldFollowSmooth) {
+        if(GameManager.instance.isGameplay && GameManager.instance.isStartedByFirstTap && shouldFollowSmooth) {
             // Scaling by frame time keeps the rise per second equal to cameraSpeed. At 10, a 0.02
             // s frame moves 0.2 units.
             timer = Time.deltaTime * cameraSpeed;
@@ -49,7 +49,7 @@ public class CameraFollow : MonoBehaviour {
     }
 
     float GetSpeedIncreaser() {
-        int score = GameManager.intance.CurrentScore;
+        int score = GameManager.instance.CurrentScore;
         if(score < 70) {
             return 0.9f;
         }

@@ -1,13 +1,13 @@
 using UnityEngine;
 
 public class GameManager : MonoBehaviour {
-    public static GameManager intance;
+    public static GameManager instance;
 
     public bool isGameOver, isGameplay, isStartedByFirstTap;
 
     public int CurrentScore { get; set; }
 
     void Awake() {
-        intance = this;
+        instance = this;
     }
 }
