@@ -11,7 +11,7 @@ public class CameraFollow : MonoBehaviour {
     public bool isCameraMoving;
     bool shouldFollowSmooth;
 
-    float timer;
+    float frameRise;
     void Awake() {
         instance = this;
         shouldFollowSmooth = true;
@@ -31,8 +31,8 @@ public class CameraFollow : MonoBehaviour {
         if(GameManager.instance.isGameplay && GameManager.instance.isStartedByFirstTap && shouldFollowSmooth) {
             // Scaling by frame time keeps the rise per second equal to cameraSpeed. At 10, a 0.02
             // s frame moves 0.2 units.
-            timer = Time.deltaTime * cameraSpeed;
-            transform.position = new Vector3(transform.position.x, transform.position.y + timer, transform.position.z);
+            frameRise = Time.deltaTime * cameraSpeed;
+            transform.position = new Vector3(transform.position.x, transform.position.y + frameRise, transform.position.z);
         }
     }
 
