@@ -4,7 +4,7 @@ using UnityEngine.UI;
 
 public class CameraFollow : MonoBehaviour {
     public static CameraFollow instance;
-    public UnityEngine.UI.Text[] inappPriceTexts;
+    public Text[] inappPriceTexts;
     
     public float cameraSpeed = 10f;
 
